@@ -1,0 +1,8 @@
+/*
+ * The settings a search run is given.
+ */
+namespace Obsalin;
+
+public class AppSettings
+{
+}

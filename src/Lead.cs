@@ -1,0 +1,8 @@
+/*
+ * One lead that a search run finds.
+ */
+namespace Obsalin;
+
+public class Lead
+{
+}

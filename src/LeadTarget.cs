@@ -1,0 +1,8 @@
+/*
+ * One target that a search run looks for.
+ */
+namespace Obsalin;
+
+public class LeadTarget
+{
+}

@@ -1,0 +1,8 @@
+/*
+ * One log entry of a search run.
+ */
+namespace Obsalin;
+
+public class Log
+{
+}
